@@ -26,6 +26,8 @@ namespace LauncherPB.Windows
 
         private void SendMail_Click(object sender, RoutedEventArgs e)
         {
+            // A new message in the user's mail program; the program names no address.
+            System.Diagnostics.Process.Start("mailto:?body=" + Uri.EscapeDataString(TrapInfoLabel.Text));
         }
     }
 }
