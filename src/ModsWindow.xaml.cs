@@ -23,6 +23,8 @@ namespace LauncherPB.Windows
             // Row 0 is always the default entry. The MouseDown check depends on this position.
             ModsListView.Items.Add(new ModModelcs { Id = 1, Name = "По умолчанию", Description = "Без описания" });
             InstallButton.IsEnabled = false;
+            // A cell marks the click that selects its row handled, so MouseDown has to take handled events too.
+            ModsListView.AddHandler(MouseDownEvent, new MouseButtonEventHandler(ModsListView_MouseDown), true);
         }
 
         private void ModsListView_SelectedCellsChanged(object sender, System.Windows.Controls.SelectedCellsChangedEventArgs e)
