@@ -10,6 +10,6 @@ namespace LauncherPB.Managers
         /// <summary>
         /// The folder for memory dumps, ending with a separator: the program's own folder.
         /// </summary>
-        public static string DumpMemoryDir = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly string DumpMemoryDir = AppDomain.CurrentDomain.BaseDirectory;
     }
 }
