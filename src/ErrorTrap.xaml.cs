@@ -16,7 +16,7 @@ namespace LauncherPB.Windows
             // The dump is written while the window is being built, before it is shown.
             // DumpMemoryDir is joined without a separator, and two traps in the same second share
             // one name.
-            LauncherPB.Utils.DBGHelp.TryDump(ConfigInfo.DumpMemoryDir + "LauncherPB-" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".dmp", MiniDumpType.FilterMemory);
+            DBGHelp.TryDump(ConfigInfo.DumpMemoryDir + "LauncherPB-" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".dmp", MiniDumpType.FilterMemory);
         }
 
         private void ButtonOK_Click(object sender, RoutedEventArgs e)

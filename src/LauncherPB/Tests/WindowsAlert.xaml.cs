@@ -25,11 +25,10 @@ namespace LauncherPB.Tests
             // The 6000 ms count starts at construction, not when the window is shown.
             timer.Interval = 6000;
             timer.Start();
-            TrayPos tray = new TrayPos();
-            tray.GetXy((int)Width, (int)Height, out top, out left, out prop, out end);
+            new TrayPos().GetXy((int)Width, (int)Height, out top, out left, out prop, out end);
             Top = top;
             Left = left;
-            anim = new System.Windows.Media.Animation.DoubleAnimation(end, TimeSpan.FromSeconds(1.0));
+            anim = new DoubleAnimation(end, TimeSpan.FromSeconds(1.0));
         }
 
         void Timer_Elapsed(object sender, ElapsedEventArgs e)
@@ -49,8 +48,7 @@ namespace LauncherPB.Tests
         {
             // The slide starts only once the window is loaded, using the property and target value
             // that GetXy gave.
-            var animationClock = anim.CreateClock();
-            ApplyAnimationClock(prop, animationClock);
+            ApplyAnimationClock(prop, anim.CreateClock());
         }
 
         public void Dispose()
