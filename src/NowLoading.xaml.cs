@@ -10,7 +10,7 @@ namespace LauncherPB.Windows
     public partial class NowLoading : IDisposable
     {
         private readonly Timer _timer;
-        private readonly Timer _timer2;
+        private readonly Timer _fadeTimer;
         
         public NowLoading()
         {
@@ -20,19 +20,19 @@ namespace LauncherPB.Windows
             _timer.Interval = 3000;
             _timer.Start();
 
-            _timer2 = new Timer();
-            _timer2.Elapsed += timer2_Elapsed;
+            _fadeTimer = new Timer();
+            _fadeTimer.Elapsed += fadeTimer_Elapsed;
             // Each 10 ms tick lowers opacity by 0.05, so a full fade takes 20 ticks, about 200 ms.
-            _timer2.Interval = 10;
+            _fadeTimer.Interval = 10;
         }
 
         public void Dispose()
         {
             _timer.Dispose();
-            _timer2.Dispose();
+            _fadeTimer.Dispose();
         }
 
-        private void timer2_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
+        private void fadeTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             // Timer events fire on a pool thread, so the window is touched only via the
             // dispatcher.
@@ -40,7 +40,7 @@ namespace LauncherPB.Windows
                 {
                     Opacity -= 0.05;
                     if (Opacity > 0) return;
-                    _timer2.Stop();
+                    _fadeTimer.Stop();
                     Close();
                 }));
         }
@@ -49,7 +49,7 @@ namespace LauncherPB.Windows
         {
             // Stopped so the fade starts only once.
             _timer.Stop();
-            _timer2.Start();
+            _fadeTimer.Start();
         }
     }
 }
