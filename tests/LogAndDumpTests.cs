@@ -7,9 +7,9 @@ using Xunit;
 namespace LauncherPB.Tests
 {
     /// <summary>
-    /// The jobs' code that runs without WPF: the log, and the error trap's dump.
+    /// The code that runs without WPF: the log, and the error trap's dump.
     /// </summary>
-    public class JobTests
+    public class LogAndDumpTests
     {
         [Fact]
         public void LogWritesTheTimedLineToTheFileAndTheConsole()
